@@ -4,16 +4,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Web.UI;
 using System.DirectoryServices;
-using LogicNP.EZShellExtensions;
-
-using System.Management.Automation;
-using System.Management.Automation.Runspaces;
-using Microsoft.Exchange.Data;
-using Microsoft.Exchange.Data.Storage;
-using Microsoft.Exchange.Data.Storage.Management;
-
-using ExchangeTasks.Core;
-using ExchangeTasks.XPWinForms;
 #endregion
 
 namespace Singletons

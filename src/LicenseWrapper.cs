@@ -43,4 +43,7 @@ namespace Singletons
 		{
 		}
 	}
+	internal abstract class LicenseBase : License
+	{
+	}
 }

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Specialized;
+using System.Windows.Forms;
+
+namespace Singletons {
+    static class Program {
+        /// <summary>
+        /// KIND [SUBKIND] [NAME=VALUE]...: prompts for the task of that kind with those stored
+        /// values, then prints the result and the parameters written.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args) {
+            Application.EnableVisualStyles();
+            FilePicker picker = new FilePicker();
+            NameValueCollection values = new NameValueCollection();
+            foreach (string arg in args) {
+                int separator = arg.IndexOf('=');
+                if (separator >= 0) {
+                    values[arg.Substring(0, separator)] = arg.Substring(separator + 1);
+                } else if (picker.cdf2ac89f8810579267979366f25822b9 == null) {
+                    picker.cdf2ac89f8810579267979366f25822b9 = arg;
+                } else if (picker.ce45712f1b31289424dbf1e4ad0fcb66b == null) {
+                    picker.ce45712f1b31289424dbf1e4ad0fcb66b = arg;
+                }
+            }
+            DialogResult result = picker.PromptForFile(null, new ConfigStore(Environment.UserName, values), new ImageCache());
+            Console.WriteLine(result);
+            foreach (Parameter parameter in picker.Parameters) {
+                string[] items = parameter.Value as string[];
+                Console.WriteLine(parameter.Name + "=" + (items != null ? string.Join(";", items) : Convert.ToString(parameter.Value)));
+            }
+        }
+    }
+}
