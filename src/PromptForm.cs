@@ -3,9 +3,9 @@ using System.Windows.Forms;
 namespace Singletons {
     /// <summary>A modal dialog with an OK and a Cancel button, captioned with its type's name.</summary>
     class PromptForm : Form {
-        protected readonly FlowLayoutPanel buttonPanel;
-        protected readonly Button okButton;
-        protected readonly Button cancelButton;
+        readonly FlowLayoutPanel buttonPanel;
+        readonly Button okButton;
+        readonly Button cancelButton;
 
         internal PromptForm() {
             this.buttonPanel = new FlowLayoutPanel();
