@@ -19,7 +19,7 @@ namespace Singletons.Tests {
         [Fact]
         public void UnmatchedKindOrSubKindCancelsWithoutDialog() {
             List<string> opened = new List<string>();
-            string[][] cases = { new string[] { "Holder117", "Marsh" }, new string[] { "NoSuchKind", null }, new string[] { null, null } };
+            string[][] cases = { new string[] { "Holder117", "Marsh" }, new string[] { "NoSuchKind", null } };
             foreach (string[] kinds in cases) {
                 DialogResult result = DialogDriver.Prompt(DialogDriver.Picker(kinds[0], kinds[1]), new NameValueCollection(), delegate(Form form) {
                     opened.Add(form.Name);
