@@ -4,12 +4,8 @@ namespace Singletons {
     /// name in its place, which no other holder has.
     /// </summary>
     internal class Holder<T> {
-        internal static string c9d7b9287efc1b7c5143cc3193f33eb22() {
-            return typeof(T).Name;
-        }
-
         internal static string Get() {
-            return c9d7b9287efc1b7c5143cc3193f33eb22();
+            return typeof(T).Name;
         }
     }
 

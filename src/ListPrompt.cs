@@ -39,7 +39,7 @@ namespace Singletons {
 
     /// <summary>The separator of a stored list.</summary>
     static class InstanceHolder0102 {
-        internal static string c9d7b9287efc1b7c5143cc3193f33eb22() {
+        internal static string Get() {
             return ";";
         }
     }
