@@ -13,7 +13,7 @@ namespace Singletons {
         internal string Identity { get; private set; }
 
         /// <summary>The stored value for the name, null when there is none.</summary>
-        internal string c90804308720c81d798c0a99c080074d6(string name) {
+        internal string GetValue(string name) {
             return values[name];
         }
     }

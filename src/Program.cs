@@ -17,10 +17,10 @@ namespace Singletons {
                 int separator = arg.IndexOf('=');
                 if (separator >= 0) {
                     values[arg.Substring(0, separator)] = arg.Substring(separator + 1);
-                } else if (picker.cdf2ac89f8810579267979366f25822b9 == null) {
-                    picker.cdf2ac89f8810579267979366f25822b9 = arg;
-                } else if (picker.ce45712f1b31289424dbf1e4ad0fcb66b == null) {
-                    picker.ce45712f1b31289424dbf1e4ad0fcb66b = arg;
+                } else if (picker.Kind == null) {
+                    picker.Kind = arg;
+                } else if (picker.SubKind == null) {
+                    picker.SubKind = arg;
                 }
             }
             DialogResult result = picker.PromptForFile(null, new ConfigStore(Environment.UserName, values), new ImageCache());

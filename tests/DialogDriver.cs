@@ -27,8 +27,8 @@ namespace Singletons.Tests {
 
         internal static FilePicker Picker(string kind, string subKind) {
             FilePicker picker = new FilePicker();
-            picker.cdf2ac89f8810579267979366f25822b9 = kind;
-            picker.ce45712f1b31289424dbf1e4ad0fcb66b = subKind;
+            picker.Kind = kind;
+            picker.SubKind = subKind;
             return picker;
         }
 
