@@ -145,25 +145,25 @@ namespace Singletons {
             if (Kind == Holder054.Get()) {
                 // This test runs on the stored value before it is read again and split below. A
                 // value it flags never reaches Split, which would throw on a null reference.
-                if (Beacon.c9d7b9287efc1b7c5143cc3193f33eb22(config.GetValue(Coral.Get()))) {
+                if (string.IsNullOrEmpty(config.GetValue(Coral.Get()))) {
                     return DialogResult.Cancel;
                 }
                 string value = config.GetValue(Coral.Get());
                 // Split is called without options, so empty entries between adjacent separators
                 // are kept. For example, two separators in a row yield three elements, the middle
                 // one empty. Any filtering of those entries is left to the list-building call.
-                List<string> items = c05d0dfd77b4b34998a8d45afdb3d8dd5.c9d7b9287efc1b7c5143cc3193f33eb22(value.Split(new char[] { InstanceHolder1492.c9d7b9287efc1b7c5143cc3193f33eb22(InstanceHolder0102.Get()) }));
+                List<string> items = ListEntries.NonEmpty(value.Split(new char[] { Convert.ToChar(InstanceHolder0102.Get()) }));
                 // String.Split always returns at least one element, even for an empty string,
                 // which gives one empty entry. A zero count here can therefore come only from the
-                // list that c05d0dfd77b4b34998a8d45afdb3d8dd5 builds from that array, and it
-                // cancels before any dialog is created.
+                // list that ListEntries.NonEmpty builds from that array, and it cancels before any
+                // dialog is created.
                 if (items.Count == 0) {
                     return DialogResult.Cancel;
                 } else {
                     // The return inside the using block still disposes the dialog once its result
                     // has been read. Callers get the result, never the dialog.
-                    using (c81ef9b32f25154ecff6d0fbe55ea133c dialog = new c81ef9b32f25154ecff6d0fbe55ea133c()) {
-                        return dialog.cdc54fd4f7b8ee3b2681d5c117d914f06(items, null, imageCache);
+                    using (ListDialog dialog = new ListDialog()) {
+                        return dialog.ShowItems(items, null, imageCache);
                     }
                 }
             }

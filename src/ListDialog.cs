@@ -3,10 +3,10 @@ using System.Windows.Forms;
 
 namespace Singletons {
     /// <summary>The list dialog of the Holder054 kind: shows the stored items.</summary>
-    sealed class c81ef9b32f25154ecff6d0fbe55ea133c : PromptForm {
+    sealed class ListDialog : PromptForm {
         readonly ListView listView;
 
-        internal c81ef9b32f25154ecff6d0fbe55ea133c() {
+        internal ListDialog() {
             this.listView = new ListView();
             this.SuspendLayout();
             //
@@ -21,19 +21,12 @@ namespace Singletons {
         }
 
         /// <summary>Shows one item per entry, modally on owner; the caller disposes the dialog.</summary>
-        internal DialogResult cdc54fd4f7b8ee3b2681d5c117d914f06(List<string> items, IWin32Window owner, ImageCache imageCache) {
+        internal DialogResult ShowItems(List<string> items, IWin32Window owner, ImageCache imageCache) {
             this.listView.SmallImageList = imageCache.Images;
             foreach (string item in items) {
                 this.listView.Items.Add(item);
             }
             return ShowDialog(owner);
-        }
-    }
-
-    /// <summary>True for a stored value that is null or empty, which can't be split.</summary>
-    static class Beacon {
-        internal static bool c9d7b9287efc1b7c5143cc3193f33eb22(string value) {
-            return string.IsNullOrEmpty(value);
         }
     }
 
@@ -44,16 +37,9 @@ namespace Singletons {
         }
     }
 
-    /// <summary>The first character of a text.</summary>
-    static class InstanceHolder1492 {
-        internal static char c9d7b9287efc1b7c5143cc3193f33eb22(string text) {
-            return text[0];
-        }
-    }
-
     /// <summary>The list of the entries that are not empty.</summary>
-    static class c05d0dfd77b4b34998a8d45afdb3d8dd5 {
-        internal static List<string> c9d7b9287efc1b7c5143cc3193f33eb22(string[] entries) {
+    static class ListEntries {
+        internal static List<string> NonEmpty(string[] entries) {
             List<string> items = new List<string>();
             foreach (string entry in entries) {
                 if (entry.Length != 0) {
