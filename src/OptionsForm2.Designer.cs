@@ -812,56 +812,56 @@ namespace Singletons {
         }
 
         internal static System.Windows.Forms.DialogResult ShowOptionsDialog(System.Windows.Forms.IWin32Window owner, ConfigStore store, FilePicker picker) {
-            OptionsForm2 e = new OptionsForm2();
+            OptionsForm2 form = new OptionsForm2();
             try {
-                InstanceHolder0903.Invoke(e.titleLabel, Util.Format(store.Identity));
-                InstanceHolder70.Invoke(e.titleLabel, store);
-                CheckedSetter.Invoke(e.settingCheckBox, Util.ReadState(SingletonHolder088.Get(), Holder124.Get()) == RecipientEnums.FeatureState.Enabled);
-                SharedState.OptionEnabled = InstanceHolder0513.Invoke(e.settingCheckBox);
+                form.titleLabel.Text = Util.Format(store.Identity);
+                form.titleLabel.Tag = store;
+                form.settingCheckBox.Checked = Util.ReadState(SingletonHolder088.Get(), Holder124.Get()) == RecipientEnums.FeatureState.Enabled;
+                SharedState.OptionEnabled = form.settingCheckBox.Checked;
 
-                System.Windows.Forms.DialogResult result = Holder096.Invoke(e, owner);
+                System.Windows.Forms.DialogResult result = form.ShowDialog(owner);
                 if (result != System.Windows.Forms.DialogResult.OK) return result;
 
-                if (RadioCheckedGetter.Invoke(e.radioButton1))
-                    Bucket.Invoke(picker.Parameters, Router.Get()).Value = InstanceHolder120.Invoke(e.label7);
-                if (RadioCheckedGetter.Invoke(e.radioButton2)) {
-                    Bucket.Invoke(picker.Parameters, Holder044.Get()).Value = SingletonHolder0712.Invoke(InstanceHolder120.Invoke(e.label5));
-                    Bucket.Invoke(picker.Parameters, InstanceHolder0672.Get()).Value = InstanceHolder050.Invoke(e.textBox1);
-                    Bucket.Invoke(picker.Parameters, InstanceHolder0182.Get()).Value = InstanceHolder0513.Invoke(e.checkBox5);
+                if (form.radioButton1.Checked)
+                    ParameterList.GetOrAdd(picker.Parameters, Router.Get()).Value = form.label7.Text;
+                if (form.radioButton2.Checked) {
+                    ParameterList.GetOrAdd(picker.Parameters, Holder044.Get()).Value = form.label5.Text.Trim();
+                    ParameterList.GetOrAdd(picker.Parameters, InstanceHolder0672.Get()).Value = form.textBox1.Text;
+                    ParameterList.GetOrAdd(picker.Parameters, InstanceHolder0182.Get()).Value = form.checkBox5.Checked;
                 }
-                if (InstanceHolder0513.Invoke(e.dateCheckBox1))
-                    Bucket.Invoke(picker.Parameters, InstanceHolder0112.Get()).Value = InstanceHolder147.Invoke(e.datePicker1);
-                if (InstanceHolder0513.Invoke(e.dateCheckBox2))
-                    Bucket.Invoke(picker.Parameters, InstanceHolder0812.Get()).Value = InstanceHolder147.Invoke(e.datePicker2);
-                if (InstanceHolder0513.Invoke(e.numberCheckBox1))
-                    Bucket.Invoke(picker.Parameters, SingletonHolder075.Get()).Value = NumericValueGetter.Invoke(e.numberUpDown1);
-                if (InstanceHolder0513.Invoke(e.numberCheckBox2))
-                    Bucket.Invoke(picker.Parameters, Holder148.Get()).Value = NumericValueGetter.Invoke(e.numberUpDown2);
-                if (DefaultHolder033.Invoke(e.checkBox1))
-                    Bucket.Invoke(picker.Parameters, Holder026.Get()).Value = InstanceHolder0513.Invoke(e.checkBox1);
-                Bucket.Invoke(picker.Parameters, Slate.Get()).Value = InstanceHolder0513.Invoke(e.checkBox2);
-                Bucket.Invoke(picker.Parameters, Archipelago.Get()).Value = InstanceHolder0513.Invoke(e.checkBox3);
-                if (InstanceHolder0513.Invoke(e.checkBox6))
-                    Bucket.Invoke(picker.Parameters, StringHolder01.Get()).Value = SingletonHolder0712.Invoke(InstanceHolder120.Invoke(e.label3));
-                Bucket.Invoke(picker.Parameters, StringHolder02.Get()).Value = InstanceHolder0513.Invoke(e.checkBox4);
+                if (form.dateCheckBox1.Checked)
+                    ParameterList.GetOrAdd(picker.Parameters, InstanceHolder0112.Get()).Value = form.datePicker1.Value;
+                if (form.dateCheckBox2.Checked)
+                    ParameterList.GetOrAdd(picker.Parameters, InstanceHolder0812.Get()).Value = form.datePicker2.Value;
+                if (form.numberCheckBox1.Checked)
+                    ParameterList.GetOrAdd(picker.Parameters, SingletonHolder075.Get()).Value = form.numberUpDown1.Value;
+                if (form.numberCheckBox2.Checked)
+                    ParameterList.GetOrAdd(picker.Parameters, Holder148.Get()).Value = form.numberUpDown2.Value;
+                if (form.checkBox1.Enabled)
+                    ParameterList.GetOrAdd(picker.Parameters, Holder026.Get()).Value = form.checkBox1.Checked;
+                ParameterList.GetOrAdd(picker.Parameters, Slate.Get()).Value = form.checkBox2.Checked;
+                ParameterList.GetOrAdd(picker.Parameters, Archipelago.Get()).Value = form.checkBox3.Checked;
+                if (form.checkBox6.Checked)
+                    ParameterList.GetOrAdd(picker.Parameters, StringHolder01.Get()).Value = form.label3.Text.Trim();
+                ParameterList.GetOrAdd(picker.Parameters, StringHolder02.Get()).Value = form.checkBox4.Checked;
 
-                if (InstanceHolder0513.Invoke(e.listCheckBox1))
-                    Bucket.Invoke(picker.Parameters, SingletonHolder0252.Get()).Value = GetCheckedItems(e.listView1);
-                if (InstanceHolder0513.Invoke(e.listCheckBox2))
-                    Bucket.Invoke(picker.Parameters, Fjord.Get()).Value = GetCheckedItems(e.listView2);
-                if (InstanceHolder0513.Invoke(e.listCheckBox3))
-                    Bucket.Invoke(picker.Parameters, Holder002.Get()).Value = GetCheckedItems(e.listView3);
-                if (InstanceHolder0513.Invoke(e.listCheckBox4))
-                    Bucket.Invoke(picker.Parameters, InstanceHolder1162.Get()).Value = GetCheckedItems(e.listView4);
-                if (InstanceHolder0513.Invoke(e.listCheckBox5))
-                    Bucket.Invoke(picker.Parameters, SingletonHolder1152.Get()).Value = GetCheckedItems(e.listView5);
-                if (InstanceHolder0513.Invoke(e.listCheckBox6))
-                    Bucket.Invoke(picker.Parameters, SingletonHolder0822.Get()).Value = GetCheckedItems(e.listView6);
+                if (form.listCheckBox1.Checked)
+                    ParameterList.GetOrAdd(picker.Parameters, SingletonHolder0252.Get()).Value = GetCheckedItems(form.listView1);
+                if (form.listCheckBox2.Checked)
+                    ParameterList.GetOrAdd(picker.Parameters, Fjord.Get()).Value = GetCheckedItems(form.listView2);
+                if (form.listCheckBox3.Checked)
+                    ParameterList.GetOrAdd(picker.Parameters, Holder002.Get()).Value = GetCheckedItems(form.listView3);
+                if (form.listCheckBox4.Checked)
+                    ParameterList.GetOrAdd(picker.Parameters, InstanceHolder1162.Get()).Value = GetCheckedItems(form.listView4);
+                if (form.listCheckBox5.Checked)
+                    ParameterList.GetOrAdd(picker.Parameters, SingletonHolder1152.Get()).Value = GetCheckedItems(form.listView5);
+                if (form.listCheckBox6.Checked)
+                    ParameterList.GetOrAdd(picker.Parameters, SingletonHolder0822.Get()).Value = GetCheckedItems(form.listView6);
 
                 return result;
             } finally {
-                if (e != null)
-                    Pyrochlore.Invoke(e);
+                if (form != null)
+                    form.Dispose();
             }
         }
     }
