@@ -14,46 +14,46 @@ namespace Singletons {
             // This value and the one checked next open the same dialog with the same arguments,
             // including imageCache.
             if (Kind == SingletonHolder014.Get()) {
-                return MainForm.c2ba2a18d6519ee09d5caec1d5148de50(owner, config, this, imageCache);
+                return MainForm.Prompt(owner, config, this, imageCache);
             }
             if (Kind == InstanceHolder1163.Get()) {
-                return MainForm.c2ba2a18d6519ee09d5caec1d5148de50(owner, config, this, imageCache);
+                return MainForm.Prompt(owner, config, this, imageCache);
             }
             if (Kind == c63925953ac880444fce1138f8f5b5778.Get()) {
-                return c075321d14ab34b0555cabb9a707c401e.c8a7302126de2b291377e21b19be128e7(owner, config, this);
+                return c075321d14ab34b0555cabb9a707c401e.Prompt(owner, config, this);
             }
             if (Kind == Marsh.Get()) {
-                return c7d897e8855056c34a43c368b7c7a6ebc.c7edb2cef286de67b6765939c6d44df72(owner, config, this);
+                return c7d897e8855056c34a43c368b7c7a6ebc.Prompt(owner, config, this);
             }
             if (Kind == SingletonHolder0383.Get()) {
-                return c25598ab73a26e0ba9d3ffe28f2f4b611.c724494d91395d30b414d6021e582dff7(owner, config, this, imageCache);
+                return c25598ab73a26e0ba9d3ffe28f2f4b611.Prompt(owner, config, this, imageCache);
             }
             if (Kind == InstanceHolder149.Get()) {
-                return c328f0bfc6b37417e95eb741fc0d6e634.cd68fa8c653467780ae7da0c73ccb5a92(owner, config, this, imageCache);
+                return c328f0bfc6b37417e95eb741fc0d6e634.Prompt(owner, config, this, imageCache);
             }
             if (Kind == Holder117.Get()) {
                 // A matching first field with a non-matching second field does not cancel here. It
                 // falls through to the later checks and, failing those, reaches the final Cancel.
                 if (SubKind == InstanceHolder0952.Get()) {
-                    return c70626549f4d68bafa5eb1d86341072e5.c19c10a74e4b1088fd88c387c083cc970(owner, config, this);
+                    return c70626549f4d68bafa5eb1d86341072e5.Prompt(owner, config, this);
                 }
             }
             // Either of these two values opens the same dialog.
             if (Kind == Holder104.Get() || Kind == SingletonHolder0573.Get()) {
-                return c81cc62ca9f13544a53e4693ae1b6463f.cbd630ecb7aa53bc7a48b5b9adb5ae63a(owner, config, this);
+                return c81cc62ca9f13544a53e4693ae1b6463f.Prompt(owner, config, this);
             }
             if (Kind == SingletonHolder118.Get()) {
-                return c5c75191d70fa6a994ff5c32ad72923c2.cd123c0fbd70fc0d52ba9e9855aac84e5(owner, config, this);
+                return c5c75191d70fa6a994ff5c32ad72923c2.Prompt(owner, config, this);
             }
             if (Kind == InstanceHolder1042.Get()) {
                 return OptionsForm2.ShowOptionsDialog(owner, config, this);
             }
             if (Kind == InstanceHolder1114.Get()) {
-                return OptionsForm.c1a6377e5b6fb6e6a317201b3b80559b0(owner, config, this);
+                return OptionsForm.Prompt(owner, config, this);
             }
             if (Kind == c5b8c97eb0bb10e625cb689a46c470e08.Get()) {
                 if (SubKind == SingletonHolder0332.Get()) {
-                    return c4d8391d00a07425f10b09280910066df.c33b3c031e0691d96ac014efcd9f6c384(owner, config, this, imageCache);
+                    return c4d8391d00a07425f10b09280910066df.Prompt(owner, config, this, imageCache);
                 }
             }
             // The second-field values tested in this block recur in several blocks below and map
@@ -61,85 +61,85 @@ namespace Singletons {
             // in the other blocks, which must be edited separately.
             if (Kind == SingletonHolder0652.Get()) {
                 if (SubKind == Holder135.Get()) {
-                    return ce549c8d4fc02adf4aa15bab739b19606.c470f507ad9d7600265913de37f4fe1e9(owner, config, this);
+                    return ce549c8d4fc02adf4aa15bab739b19606.Prompt(owner, config, this);
                 } else if (SubKind == Holder114.Get()) {
-                    return cbfe82487257b3f312a368ce5bb4ed677.c1c8a62dbc3503433e2da6efa63b49725(owner, config, this);
+                    return cbfe82487257b3f312a368ce5bb4ed677.Prompt(owner, config, this);
                 } else if (SubKind == SingletonHolder0522.Get()) {
-                    return cd62c896b91b49a0e4c7ce2c6a679509e.c7d1327a73203f442825b36ebd49c94b8(owner, config, this);
+                    return cd62c896b91b49a0e4c7ce2c6a679509e.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder0813.Get()) {
-                    return ce6f699d8ac5ab9b412635594bbc89672.ca3b2117c0319a16cc58f9a8227781316(owner, config, this);
+                    return ce6f699d8ac5ab9b412635594bbc89672.Prompt(owner, config, this);
                 } else if (SubKind == SingletonHolder1003.Get()) {
-                    return c46d62b393b7f54252a43ee8ebd7122fc.c23cdf3c60c4486d9258242f5de2c5900(owner, config, this);
+                    return c46d62b393b7f54252a43ee8ebd7122fc.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder0703.Get()) {
-                    return c5b7e7e48ae8c8ec971bfacb508f7afb9.c15bda36e16061ab0444b513fb74ed683(owner, config, this);
+                    return c5b7e7e48ae8c8ec971bfacb508f7afb9.Prompt(owner, config, this);
                 } else if (SubKind == SingletonHolder0593.Get()) {
-                    return c73cc2ab9363ee90fc0caa2a00d7a68ff.c3e35a4485cba04802d14c395b8ad186a(owner, config, this, imageCache);
+                    return c73cc2ab9363ee90fc0caa2a00d7a68ff.Prompt(owner, config, this, imageCache);
                 } else if (SubKind == Cirque.Get()) {
-                    return c0d9a81279552da96e464df0edcf8eb61.c7c2e23d060c62fc306441630b31d35cc(owner, config, this);
+                    return c0d9a81279552da96e464df0edcf8eb61.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder0183.Get()) {
-                    return c8686917a8e629352f59ea6526f36b9ab.c4e89b5bf8cc1215f101d357bb95511fb(owner, config, this);
+                    return c8686917a8e629352f59ea6526f36b9ab.Prompt(owner, config, this);
                 } else if (SubKind == c0c88cb3f0c83418e0c93ddfad08bb560.Get()) {
-                    return ccec2ceba09a2e93a0068c28176ef9590.cddcdd6a73e95b9d9127ad8e186ce5919(owner, config, this);
+                    return ccec2ceba09a2e93a0068c28176ef9590.Prompt(owner, config, this);
                 }
             }
             if (Kind == InstanceHolder063.Get()) {
                 if (SubKind == c649759c585767651766d2fcbeb725bc0.Get()) {
-                    return c3482bcf2ad5b2b11be5ebf07892dfd42.c9b70109a8adf7031f2974da18d5d8856(owner, config, this);
+                    return c3482bcf2ad5b2b11be5ebf07892dfd42.Prompt(owner, config, this);
                 }
             }
             if (Kind == c5b45136ab865dc9130d2fb8d02547c8f.Get()) {
                 if (SubKind == Holder125.Get()) {
-                    return c6301452aeb2137726b51938ef9565ed7.cadcac62a39fff2d440456e1d4ced7b5a(owner, config, this);
+                    return c6301452aeb2137726b51938ef9565ed7.Prompt(owner, config, this);
                 }
             }
             if (Kind == InstanceHolder0842.Get()) {
                 if (SubKind == SingletonHolder0522.Get()) {
-                    return cd62c896b91b49a0e4c7ce2c6a679509e.c7d1327a73203f442825b36ebd49c94b8(owner, config, this);
+                    return cd62c896b91b49a0e4c7ce2c6a679509e.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder0813.Get()) {
-                    return ce6f699d8ac5ab9b412635594bbc89672.ca3b2117c0319a16cc58f9a8227781316(owner, config, this);
+                    return ce6f699d8ac5ab9b412635594bbc89672.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder0703.Get()) {
-                    return c5b7e7e48ae8c8ec971bfacb508f7afb9.c15bda36e16061ab0444b513fb74ed683(owner, config, this);
+                    return c5b7e7e48ae8c8ec971bfacb508f7afb9.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder0183.Get()) {
-                    return c8686917a8e629352f59ea6526f36b9ab.c4e89b5bf8cc1215f101d357bb95511fb(owner, config, this);
+                    return c8686917a8e629352f59ea6526f36b9ab.Prompt(owner, config, this);
                 }
             }
             if (Kind == InstanceHolder064.Get()) {
                 if (SubKind == InstanceHolder0813.Get()) {
-                    return ce6f699d8ac5ab9b412635594bbc89672.ca3b2117c0319a16cc58f9a8227781316(owner, config, this);
+                    return ce6f699d8ac5ab9b412635594bbc89672.Prompt(owner, config, this);
                 } else if (SubKind == SingletonHolder0522.Get()) {
-                    return cd62c896b91b49a0e4c7ce2c6a679509e.c7d1327a73203f442825b36ebd49c94b8(owner, config, this);
+                    return cd62c896b91b49a0e4c7ce2c6a679509e.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder0703.Get()) {
-                    return c5b7e7e48ae8c8ec971bfacb508f7afb9.c15bda36e16061ab0444b513fb74ed683(owner, config, this);
+                    return c5b7e7e48ae8c8ec971bfacb508f7afb9.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder0183.Get()) {
-                    return c8686917a8e629352f59ea6526f36b9ab.c4e89b5bf8cc1215f101d357bb95511fb(owner, config, this);
+                    return c8686917a8e629352f59ea6526f36b9ab.Prompt(owner, config, this);
                 }
             }
             // This block accepts the shared set of second-field values plus two more that no other
             // block handles.
             if (Kind == InstanceHolder0503.Get()) {
                 if (SubKind == InstanceHolder0813.Get()) {
-                    return ce6f699d8ac5ab9b412635594bbc89672.ca3b2117c0319a16cc58f9a8227781316(owner, config, this);
+                    return ce6f699d8ac5ab9b412635594bbc89672.Prompt(owner, config, this);
                 } else if (SubKind == SingletonHolder0522.Get()) {
-                    return cd62c896b91b49a0e4c7ce2c6a679509e.c7d1327a73203f442825b36ebd49c94b8(owner, config, this);
+                    return cd62c896b91b49a0e4c7ce2c6a679509e.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder0703.Get()) {
-                    return c5b7e7e48ae8c8ec971bfacb508f7afb9.c15bda36e16061ab0444b513fb74ed683(owner, config, this);
+                    return c5b7e7e48ae8c8ec971bfacb508f7afb9.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder0183.Get()) {
-                    return c8686917a8e629352f59ea6526f36b9ab.c4e89b5bf8cc1215f101d357bb95511fb(owner, config, this);
+                    return c8686917a8e629352f59ea6526f36b9ab.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder77.Get()) {
-                    return ce9525f2ef3c65e85024a46399e16b84c.cd4f19a92c5e20d1d8f0389df44cb5e20(owner, config, this);
+                    return ce9525f2ef3c65e85024a46399e16b84c.Prompt(owner, config, this);
                 } else if (SubKind == c65abfd83cfaa554561a10351682c7396.Get()) {
-                    return cdb981647bb6a603f77ce7aa7b0ac418f.c3cedaf7fd8bc9b3d6f0c1a238c193dfe(owner, config, this);
+                    return cdb981647bb6a603f77ce7aa7b0ac418f.Prompt(owner, config, this);
                 }
             }
             if (Kind == InstanceHolder0372.Get()) {
                 if (SubKind == InstanceHolder0813.Get()) {
-                    return ce6f699d8ac5ab9b412635594bbc89672.ca3b2117c0319a16cc58f9a8227781316(owner, config, this);
+                    return ce6f699d8ac5ab9b412635594bbc89672.Prompt(owner, config, this);
                 } else if (SubKind == SingletonHolder0522.Get()) {
-                    return cd62c896b91b49a0e4c7ce2c6a679509e.c7d1327a73203f442825b36ebd49c94b8(owner, config, this);
+                    return cd62c896b91b49a0e4c7ce2c6a679509e.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder0703.Get()) {
-                    return c5b7e7e48ae8c8ec971bfacb508f7afb9.c15bda36e16061ab0444b513fb74ed683(owner, config, this);
+                    return c5b7e7e48ae8c8ec971bfacb508f7afb9.Prompt(owner, config, this);
                 } else if (SubKind == InstanceHolder0183.Get()) {
-                    return c8686917a8e629352f59ea6526f36b9ab.c4e89b5bf8cc1215f101d357bb95511fb(owner, config, this);
+                    return c8686917a8e629352f59ea6526f36b9ab.Prompt(owner, config, this);
                 }
             }
             if (Kind == Holder054.Get()) {
