@@ -117,22 +117,6 @@ namespace Singletons
         }
     }
 
-    internal static class Bornite
-    {
-        internal static Exception CreateException(string message)
-        {
-            return new ArgumentException(message);
-        }
-    }
-
-    internal static class SingletonHolder136
-    {
-        internal static Exception CreateException(string message)
-        {
-            return new InvalidOperationException(message);
-        }
-    }
-
     /// <summary>
     /// The program's messages are hidden from this source; a message stands here as its id's
     /// digits.

@@ -134,7 +134,7 @@ namespace Singletons
                 // Validation comes first, so a rejected name leaves the cached state intact.
                 if (IsInvalidName(value))
                 {
-                    throw Bornite.CreateException(ResourceStrings.GetString(103970));
+                    throw new ArgumentException(ResourceStrings.GetString(103970));
                 }
                 NameValue = value;
                 // Clearing the cached path, status, phase and locator makes the next read resolve
@@ -200,7 +200,7 @@ namespace Singletons
         {
             if (!FrozenFlag)
             {
-                throw SingletonHolder136.CreateException(ResourceStrings.GetString(104158));
+                throw new InvalidOperationException(ResourceStrings.GetString(104158));
             }
         }
 
