@@ -60,7 +60,7 @@ namespace Singletons
         internal string DisplayName;
 
         internal byte[] Key = null;
-        internal bool FrozenFlag = false;
+        internal bool WritableFlag = false;
         private bool active = true;
         internal Hashtable Properties = new Hashtable();
         internal ToggleFlags Resolver = ToggleFlags.All;
@@ -193,12 +193,12 @@ namespace Singletons
         }
 
         /// <summary>
-        /// Setters guarded by this succeed only while FrozenFlag is true; when it is false they
+        /// Setters guarded by this succeed only while WritableFlag is true; when it is false they
         /// throw before touching any field, so no value or flag changes.
         /// </summary>
         private void EnsureWritable()
         {
-            if (!FrozenFlag)
+            if (!WritableFlag)
             {
                 throw new InvalidOperationException(ResourceStrings.GetString(104158));
             }

@@ -47,7 +47,7 @@ namespace Singletons.Tests {
         }
 
         [Fact]
-        public void SizeSettersNeedFrozenFlagAndMarkWhatIsSet() {
+        public void SizeSettersNeedWritableFlagAndMarkWhatIsSet() {
             ArchiveItem item = new ArchiveItem("no such file", "t");
             Assert.True(item.IsLocked);
             Assert.True(item.IsHidden);
@@ -55,7 +55,7 @@ namespace Singletons.Tests {
             Assert.Equal(32767, item.Width);
             Assert.False(item.HasWidth);
 
-            item.FrozenFlag = true;
+            item.WritableFlag = true;
             item.Width = 10;
             Assert.True(item.HasWidth);
             item.Width = 32767;
@@ -67,7 +67,7 @@ namespace Singletons.Tests {
         [Fact]
         public void BoundsGoThroughSourceOnlyOnceABoundFlagIsSet() {
             ArchiveItem item = new ArchiveItem("no such file", "t");
-            item.FrozenFlag = true;
+            item.WritableFlag = true;
             item.LowerBound = 5;
             Assert.Equal(0, item.LowerBound);
 
